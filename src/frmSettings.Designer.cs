@@ -948,7 +948,13 @@ namespace KadoateryAlerter
 			}
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set {
+				if (_chkSyncClock != null) {
+					_chkSyncClock.CheckedChanged -= chkSyncClock_CheckedChanged;
+				}
 				_chkSyncClock = value;
+				if (_chkSyncClock != null) {
+					_chkSyncClock.CheckedChanged += chkSyncClock_CheckedChanged;
+				}
 			}
 		}
 		internal virtual System.Windows.Forms.Timer tmrHide {

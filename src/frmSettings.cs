@@ -406,7 +406,7 @@ namespace KadoateryAlerter
 		{
 			
 			
-			RegistryKey RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+			RegistryKey RegKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
 			RegKey.DeleteValue(Application.ProductName, false);
 			if (chkRunOnStartup.Checked) {
 				RegKey.SetValue(Application.ProductName, Assembly.GetExecutingAssembly().Location);
@@ -416,7 +416,7 @@ namespace KadoateryAlerter
 		private bool CheckWindowsStartup()
 		{
 			//Retrieves the list of keys for startup programs
-			RegistryKey RegKey = Microsoft.Win32.Registry.CurrentUser.OpenSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run", true);
+			RegistryKey RegKey = Microsoft.Win32.Registry.CurrentUser.CreateSubKey("Software\\Microsoft\\Windows\\CurrentVersion\\Run");
 			
 			//check to see if the program's value is in registry
 			string str = Conversions.ToString(RegKey.GetValue(Application.ProductName, "NULL"));
@@ -435,6 +435,11 @@ namespace KadoateryAlerter
 			cmdApply.Enabled = true;
 		}
 
+		private void chkSyncClock_CheckedChanged(System.Object sender, System.EventArgs e)
+		{
+			cmdApply.Enabled = true;
+		}
+
 		private void AboutToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
 			Form frmAbout = new Form();
@@ -445,9 +450,9 @@ namespace KadoateryAlerter
 		private void tmrHide_Tick(System.Object sender, System.EventArgs e)
 		{
 			tmrHide.Enabled = false;
-			this.Visible = false;
 			ShowInTaskbar = true;
 			Opacity = 100;
+			this.Visible = false;
 		}
 
 		private void CheckForUpdates(bool silent)
