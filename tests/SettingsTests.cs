@@ -107,7 +107,7 @@ namespace KadoateryAlerter.Tests
 		}
 
 		//the Exit test's child: the program as Program starts it, then Exit from its tray menu
-		public static void Main()
+		static void Main()
 		{
 			frmSettings form = new frmSettings();
 			form.Load += (sender, e) => form.ExitToolStripMenuItem.PerformClick();
