@@ -60,7 +60,7 @@ namespace KadoateryAlerter.Tests
 		//the stand-in for both sites, answering from this test's restock log
 		protected void Serve(string newestVersion)
 		{
-			if (server != null) server.Kill();
+			server?.Kill();
 			string script = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "server.py");
 			server = Process.Start(new ProcessStartInfo("python3", "\"" + script + "\" \"" + restockLog + "\" " + newestVersion) { UseShellExecute = false, RedirectStandardOutput = true });
 			server.StandardOutput.ReadLine();
@@ -80,6 +80,11 @@ namespace KadoateryAlerter.Tests
 			DateAndTime.TimeOfDay = new DateTime(1, 1, 1, 12, 0, 30);
 		}
 
+		protected static void ClickBalloon(frmSettings form)
+		{
+			typeof(NotifyIcon).GetMethod("OnBalloonTipClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.notify, new object[] { EventArgs.Empty });
+		}
+
 		//the text of the balloon shown since the last look, if any
 		protected static string Balloon()
 		{
@@ -92,6 +97,7 @@ namespace KadoateryAlerter.Tests
 		//from now on each message box is closed with the button named, or its only one, and what it said is kept in messages
 		protected void CloseMessageBoxesWith(string button)
 		{
+			messageBoxCloser?.Dispose();
 			messageBoxCloser = new Timer { Interval = 100 };
 			messageBoxCloser.Tick += (sender, e) => {
 				Form box = OpenForm("MessageBoxForm");
@@ -109,8 +115,8 @@ namespace KadoateryAlerter.Tests
 
 		public void Dispose()
 		{
-			if (messageBoxCloser != null) messageBoxCloser.Dispose();
-			if (server != null) server.Kill();
+			messageBoxCloser?.Dispose();
+			server?.Kill();
 			File.Delete(restockLog);
 			CloseAll();
 		}

@@ -1,7 +1,6 @@
 using System;
 using System.Diagnostics;
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -14,9 +13,9 @@ namespace KadoateryAlerter.Tests
 		{
 			frmSettings form = Start();
 			Assert.False(OnScreen(form));
-			Assert.Contains("Click here to fine tune the program settings.", OpenForm("BalloonWindow").Text);
+			Assert.Contains("Click here to fine tune the program settings.", Balloon());
 
-			typeof(NotifyIcon).GetMethod("OnBalloonTipClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form.notify, new object[] { EventArgs.Empty });
+			ClickBalloon(form);
 			Assert.True(OnScreen(form));
 			Assert.Equal("Version 1.0.0", form.lblVersion.Text);
 		}
@@ -40,7 +39,7 @@ namespace KadoateryAlerter.Tests
 			CloseAll();
 
 			form = Start();
-			Assert.Null(OpenForm("BalloonWindow"));
+			Assert.Null(Balloon());
 			Assert.True(form.chkMinutely.Checked);
 			Assert.Equal(30, form.updnPendingTime.Value);
 		}
