@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -72,7 +73,7 @@ namespace KadoateryAlerter.Tests
 		}
 
 		[Fact]
-		public void UpdateAvailableOpensTheDownloadPageOnOkOnly()
+		public void UpdateAvailableAsksAndOpensTheDownloadPageOnOkOnly()
 		{
 			frmSettings form = Start();
 			Serve("1.1.0");
@@ -80,6 +81,7 @@ namespace KadoateryAlerter.Tests
 			form.CheckForUpdateToolStripMenuItem.PerformClick();
 			CloseMessageBoxesWith("OK");
 			form.CheckForUpdateToolStripMenuItem.PerformClick();
+			Assert.Equal(Enumerable.Repeat("An new version is available!  Click OK to go to the download page.", 2), messages);
 			Assert.Equal(new[] { "http://www.restockfeed.example/restock_alerter.php" }, Opened(1));
 		}
 	}

@@ -125,16 +125,14 @@ namespace KadoateryAlerter.Tests
 		}
 
 		[Fact]
-		public void CheckForUpdateComparesTheServersVersion()
+		public void CheckForUpdateSaysWhenTheServerIsDownOrHasNoNewerVersion()
 		{
 			frmSettings form = Start();
-			CloseMessageBoxesWith("Cancel");
+			CloseMessageBoxesWith("OK");
 			form.CheckForUpdateToolStripMenuItem.PerformClick();
 			Serve("1.0.0");
 			form.CheckForUpdateToolStripMenuItem.PerformClick();
-			Serve("1.1.0");
-			form.CheckForUpdateToolStripMenuItem.PerformClick();
-			Assert.Equal(new[] { "Unable to connect to check for updates at this time.  Try again later.", "No new updates available at this time.", "An new version is available!  Click OK to go to the download page." }, messages);
+			Assert.Equal(new[] { "Unable to connect to check for updates at this time.  Try again later.", "No new updates available at this time." }, messages);
 		}
 	}
 }
