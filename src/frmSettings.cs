@@ -32,7 +32,7 @@ namespace KadoateryAlerter
 
 		private void frmSettings_FormClosing(object sender, FormClosingEventArgs e)
 		{
-			if ((!b_quit)) {
+			if ((!b_quit) && e.CloseReason != CloseReason.WindowsShutDown) {
 				e.Cancel = true;
 				this.Visible = false;
 				LoadSettings();
@@ -138,6 +138,7 @@ namespace KadoateryAlerter
 				BasicWebRequestRet = string.Empty;
 					ProjectData.ClearProjectError();
 			}
+			client.Close();
 			
 			return BasicWebRequestRet;
 		}
@@ -399,7 +400,7 @@ namespace KadoateryAlerter
 				}
 			}
 			
-			Interaction.MsgBox("There was an error while trying to sync your clock, please try again later.", MsgBoxStyle.Information, "Error");
+			if (!silent) Interaction.MsgBox("There was an error while trying to sync your clock, please try again later.", MsgBoxStyle.Information, "Error");
 		}
 
 		private void SetWindowsStartup()
@@ -420,6 +421,7 @@ namespace KadoateryAlerter
 			
 			//check to see if the program's value is in registry
 			string str = Conversions.ToString(RegKey.GetValue(Application.ProductName, "NULL"));
+			RegKey.Close();
 			
 			if ((Microsoft.VisualBasic.CompilerServices.Operators.CompareString(str, "NULL", false) == 0)) {
 				//not in registry

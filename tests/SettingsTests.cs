@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using Microsoft.Win32;
 using Xunit;
@@ -42,6 +43,20 @@ namespace KadoateryAlerter.Tests
 			Assert.Null(Balloon());
 			Assert.True(form.chkMinutely.Checked);
 			Assert.Equal(30, form.updnPendingTime.Value);
+		}
+
+		[Fact]
+		public void ClosingHidesIntoTrayButLetsWindowsShutDown()
+		{
+			frmSettings form = Start();
+			form.SettingsToolStripMenuItem.PerformClick();
+			form.Close();
+			Assert.False(form.Visible);
+			Assert.False(form.IsDisposed);
+
+			FormClosingEventArgs shutdown = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+			typeof(Form).GetMethod("OnFormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { shutdown });
+			Assert.False(shutdown.Cancel);
 		}
 
 		[Fact]
