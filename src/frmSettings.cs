@@ -20,7 +20,7 @@ namespace KadoateryAlerter
 		{
 			FormClosed += frmSettings_FormClosed;
 			FormClosing += frmSettings_FormClosing;
-			Load += Form1_Load;
+			Load += frmSettings_Load;
 			InitializeComponent();
 		}
 
@@ -40,7 +40,7 @@ namespace KadoateryAlerter
 			
 		}
 
-		private void Form1_Load(object sender, EventArgs e)
+		private void frmSettings_Load(object sender, EventArgs e)
 		{
 			this.Visible = false;
 			
