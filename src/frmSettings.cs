@@ -332,14 +332,14 @@ namespace KadoateryAlerter
 				
 
 				string str_previousRestock = values[0];
-				int i_minutesSinceLast = Convert.ToInt32(values[1]);
+				int i_secondsSinceLast = Convert.ToInt32(values[1]);
 				string str_quantity = values[2];
 				string str_file = values[3];
-				int i_hours = checked((int)Math.Round(i_minutesSinceLast / 60.0));
+				int i_minutesSinceLast = checked((int)Math.Round(i_secondsSinceLast / 60.0));
 				
-				notify.Text = "Kadoatery Alerter - " + Convert.ToString(i_hours) + " minutes since last restock.";
+				notify.Text = "Kadoatery Alerter - " + Convert.ToString(i_minutesSinceLast) + " minutes since last restock.";
 
-				if ((i_minutesSinceLast < 60) && chkRestockAlert.Checked) {
+				if ((i_secondsSinceLast < 60) && chkRestockAlert.Checked) {
 					s_balloonMode = "RESTOCK";
 					notify.ShowBalloonTip(50, "Kadoatery Restock!", "The kadoatery has just restocked!  " + str_quantity + " kadoaties were hungry." + "\r\nClick here to view the restock information.", ToolTipIcon.Info);
 				} else if ((chkPendingNotification.Checked)) {
@@ -347,9 +347,9 @@ namespace KadoateryAlerter
 					int i_secondsPending = Convert.ToInt32(updnPendingTime.Value * 60);
 					
 					
-					if ((i_hours >= updnPendingTime.Value) && (chkMinutely.Checked | (i_hours == updnPendingTime.Value))) {
+					if ((i_minutesSinceLast >= updnPendingTime.Value) && (chkMinutely.Checked | (i_minutesSinceLast == updnPendingTime.Value))) {
 						s_balloonMode = "ELAPSED";
-						notify.ShowBalloonTip(50, "Pending Restock Alert", "It has been " + i_hours + " minutes since the last restock." + "\r\nClick here to go to the kadoatery.", ToolTipIcon.Info);
+						notify.ShowBalloonTip(50, "Pending Restock Alert", "It has been " + i_minutesSinceLast + " minutes since the last restock." + "\r\nClick here to go to the kadoatery.", ToolTipIcon.Info);
 					}
 				}
 			} 
