@@ -66,11 +66,9 @@ namespace KadoateryAlerter
 		private void notify_BalloonTipClicked(System.Object sender, System.EventArgs e)
 		{
 			if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(s_balloonMode, "RESTOCK", false) == 0) {
-				IntPtr handle = this.Handle;
-				ShellExecute(handle.ToInt32(), "Open", "http://www.restockfeed.example/restocks/", "", "", 0);
+				ShellExecute(this.Handle.ToInt32(), "Open", "http://www.restockfeed.example/restocks/", "", "", 0);
 			} else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(s_balloonMode, "ELAPSED", false) == 0) {
-				IntPtr handle = this.Handle;
-				ShellExecute(handle.ToInt32(), "Open", "http://www.neopets.com/games/kadoatery/index.phtml", "", "", 0);
+				ShellExecute(this.Handle.ToInt32(), "Open", "http://www.neopets.com/games/kadoatery/index.phtml", "", "", 0);
 			} else if (Microsoft.VisualBasic.CompilerServices.Operators.CompareString(s_balloonMode, "FIRSTRUN", false) == 0) {
 				this.Visible = true;
 				this.WindowState = FormWindowState.Normal;
@@ -145,14 +143,12 @@ namespace KadoateryAlerter
 
 		private void KadoaterycomToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			IntPtr handle = this.Handle;
-			ShellExecute(handle.ToInt32(), "Open", "http://www.restockfeed.example/restocks/", "", "", 0);
+			ShellExecute(this.Handle.ToInt32(), "Open", "http://www.restockfeed.example/restocks/", "", "", 0);
 		}
 
 		private void OpenNeopetsLink(string uri)
 		{
-			IntPtr handle = this.Handle;
-			ShellExecute(handle.ToInt32(), "Open", "http://www.neopets.com" + uri, "", "", 0);
+			ShellExecute(this.Handle.ToInt32(), "Open", "http://www.neopets.com" + uri, "", "", 0);
 		}
 		private void InventoryToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
@@ -207,11 +203,11 @@ namespace KadoateryAlerter
 		private void chkEnableAlerts_CheckedChanged(System.Object sender, System.EventArgs e)
 		{
 			cmdApply.Enabled = true;
-			chkRestockAlert.Enabled = chkEnableAlerts.Checked ? true : false;
-			chkPendingNotification.Enabled = chkEnableAlerts.Checked ? true : false;
-			lblPending.Enabled = chkEnableAlerts.Checked ? true : false;
-			updnPendingTime.Enabled = chkEnableAlerts.Checked ? true : false;
-			chkMinutely.Enabled = chkEnableAlerts.Checked ? true : false;
+			chkRestockAlert.Enabled = chkEnableAlerts.Checked;
+			chkPendingNotification.Enabled = chkEnableAlerts.Checked;
+			lblPending.Enabled = chkEnableAlerts.Checked;
+			updnPendingTime.Enabled = chkEnableAlerts.Checked;
+			chkMinutely.Enabled = chkEnableAlerts.Checked;
 		}
 
 		private void SettingsToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
@@ -272,8 +268,8 @@ namespace KadoateryAlerter
 		}
 		private void SetPendingEnabled()
 		{
-			updnPendingTime.Enabled = chkPendingNotification.Checked ? true : false;
-			lblPending.Enabled = chkPendingNotification.Checked ? true : false;
+			updnPendingTime.Enabled = chkPendingNotification.Checked;
+			lblPending.Enabled = chkPendingNotification.Checked;
 		}
 
 		private void chkRestockAlert_CheckedChanged(System.Object sender, System.EventArgs e)
@@ -344,7 +340,6 @@ namespace KadoateryAlerter
 					notify.ShowBalloonTip(50, "Kadoatery Restock!", "The kadoatery has just restocked!  " + str_quantity + " kadoaties were hungry." + "\r\nClick here to view the restock information.", ToolTipIcon.Info);
 				} else if ((chkPendingNotification.Checked)) {
 					//check to see if the # of minutes passed that we should do the pending restock notification
-					int i_secondsPending = Convert.ToInt32(updnPendingTime.Value * 60);
 					
 					
 					if ((i_minutesSinceLast >= updnPendingTime.Value) && (chkMinutely.Checked | (i_minutesSinceLast == updnPendingTime.Value))) {
@@ -381,7 +376,6 @@ namespace KadoateryAlerter
 				
 				if ((i_sec != -1) & (i_min != -1)) {
 					DateTime dt = DateAndTime.TimeOfDay;
-					int hour = dt.Hour; 
 					try {
 						DateTime timeOfDay = new DateTime(dt.Year, dt.Month, dt.Day, dt.Hour, i_min, i_sec);
 						DateAndTime.TimeOfDay = timeOfDay;
@@ -444,8 +438,7 @@ namespace KadoateryAlerter
 
 		private void AboutToolStripMenuItem_Click(System.Object sender, System.EventArgs e)
 		{
-			Form frmAbout = new Form();
-			frmAbout = My.MyProject.Forms.frmAbout;
+			Form frmAbout = My.MyProject.Forms.frmAbout;
 			frmAbout.Show(this);
 		}
 
